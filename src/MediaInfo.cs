@@ -56,61 +56,61 @@ namespace CyveRel
             // field tested first.
             if (Data.Contains("ID_VIDEO_ID"))
             {
-                // Only the text between the first and second '=' is kept, so a value that itself
-                // holds '=' is cut short, and a matching line without '=' throws.
-                VIDEO_ID = Data.Split('=')[1].Trim();
+                // The whole text after the first '=' is kept, so a value that itself holds '=' stays
+                // whole, and a matching line without '=' throws.
+                VIDEO_ID = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_AUDIO_ID"))
             {
-                AUDIO_ID = Data.Split('=')[1].Trim();
+                AUDIO_ID = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_CLIP_INFO_NAME0"))
             {
-                CLIP_INFO_NAME0 = Data.Split('=')[1].Trim();
+                CLIP_INFO_NAME0 = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_CLIP_INFO_VALUE0"))
             {
-                CLIP_INFO_VALUE0 = Data.Split('=')[1].Trim();
+                CLIP_INFO_VALUE0 = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_CLIP_INFO_N"))
             {
-                CLIP_INFO_N = Data.Split('=')[1].Trim();
+                CLIP_INFO_N = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_FILENAME"))
             {
-                FILENAME = Data.Split('=')[1].Trim();
+                FILENAME = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_DEMUXER"))
             {
-                DEMUXER = Data.Split('=')[1].Trim();
+                DEMUXER = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_VIDEO_FORMAT"))
             {
-                VIDEO_FORMAT = Data.Split('=')[1].Trim();
+                VIDEO_FORMAT = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_VIDEO_BITRATE"))
             {
-                VIDEO_BITRATE = Data.Split('=')[1].Trim();
+                VIDEO_BITRATE = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_VIDEO_WIDTH"))
             {
-                VIDEO_WIDTH = Data.Split('=')[1].Trim();
+                VIDEO_WIDTH = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_VIDEO_HEIGHT"))
             {
-                VIDEO_HEIGHT = Data.Split('=')[1].Trim();
+                VIDEO_HEIGHT = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_VIDEO_FPS"))
             {
-                VIDEO_FPS = Data.Split('=')[1].Trim();
+                VIDEO_FPS = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_VIDEO_ASPECT"))
             {
-                VIDEO_ASPECT = Data.Split('=')[1].Trim();
+                VIDEO_ASPECT = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
             else if (Data.Contains("ID_LENGTH"))
             {
-                LENGTH = Data.Split('=')[1].Trim();
+                LENGTH = Data.Split(new char[] { '=' }, 2)[1].Trim();
             }
         }
 

@@ -13,6 +13,7 @@ public class Form1Tests
         string text = new Form1().GetMediaInfo(Clip);
 
         Assert.Contains("VIDEO_ID：0\r\n", text);
+        Assert.Contains("FILENAME：" + Clip + "\r\n", text);
         Assert.Contains("DEMUXER：avi\r\n", text);
         Assert.Contains("WIDTH：32\r\n", text);
         Assert.Contains("HEIGHT：24\r\n", text);
